@@ -67,11 +67,15 @@ namespace Free_Rank_Calculator_2
                 TMTB.Text = "0";
             }
 
-            double WL = Convert.ToDouble(WLTB.Text);
-            double KD = Convert.ToDouble(KDTB.Text);
-            double score = Convert.ToDouble(ScoreTB.Text);
-            double WM = Convert.ToDouble(WMTB.Text);
-            double TM = Convert.ToDouble(TMTB.Text);
+            if (!double.TryParse(WLTB.Text, out double WL)
+                || !double.TryParse(KDTB.Text, out double KD)
+                || !double.TryParse(ScoreTB.Text, out double score)
+                || !double.TryParse(WMTB.Text, out double WM)
+                || !double.TryParse(TMTB.Text, out double TM))
+            {
+                MessageBox.Show("W/L, K/D, Score, Weekly Matches and Total Matches must be numbers.");
+                return;
+            }
 
             double rank = ((WL * 1.664 * 33 * 0.46 + KD * 1.664 * 33 * 0.46) / 2 + score * 0.0003664 * 33 * 0.46 * 4.44 + WM * 0.01664 * 33 * 0.46 + TM * 0.0001664 * 33 * 0.46 * 4.44) / 4;
 
@@ -111,11 +115,15 @@ namespace Free_Rank_Calculator_2
             double awaywmunranked = Convert.ToDouble(1);
             double awaytmunranked = Convert.ToDouble(1);
 
-            double WL = Convert.ToDouble(WLTB.Text);
-            double KD = Convert.ToDouble(KDTB.Text);
-            double score = Convert.ToDouble(ScoreTB.Text);
-            double WM = Convert.ToDouble(WMTB.Text);
-            double TM = Convert.ToDouble(TMTB.Text);
+            if (!double.TryParse(WLTB.Text, out double WL)
+                || !double.TryParse(KDTB.Text, out double KD)
+                || !double.TryParse(ScoreTB.Text, out double score)
+                || !double.TryParse(WMTB.Text, out double WM)
+                || !double.TryParse(TMTB.Text, out double TM))
+            {
+                MessageBox.Show("W/L, K/D, Score, Weekly Matches and Total Matches must be numbers.");
+                return;
+            }
             double penaltyrank = Convert.ToDouble(1);
 
             double wlcheck = (((WL * 1.664 * 33 * 0.46 * penaltyrank) - 100) * 0.46 / 3.2);

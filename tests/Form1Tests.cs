@@ -118,5 +118,40 @@ namespace Free_Rank_Calculator_2.Tests
                 Assert.All(Fields, name => Assert.Equal("0", Text(form, name)));
             }
         }
+
+        [Fact]
+        public void TextThatIsNotANumberShowsAMessageInsteadOfAResult()
+        {
+            using (Form1 form = Open("2", "abc", "1000", "10", "100"))
+            {
+                var messages = new System.Collections.Generic.HashSet<Form>();
+                EventHandler idle = (sender, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open != form && messages.Add(open))
+                        {
+                            open.Close();
+                            return;
+                        }
+                    }
+                };
+                Application.Idle += idle;
+                try
+                {
+                    Click(form, "button1");
+                    Click(form, "button2");
+                }
+                finally
+                {
+                    Application.Idle -= idle;
+                }
+
+                Assert.Equal(2, messages.Count);
+                Assert.Equal("", Text(form, "RANKTB"));
+                Assert.Equal("", Text(form, "HeatTB"));
+                Assert.Equal("abc", Text(form, "KDTB"));
+            }
+        }
     }
 }
