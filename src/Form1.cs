@@ -109,10 +109,10 @@ namespace Free_Rank_Calculator_2
                 TMTB.Text = "0";
             }
 
-            double awaykdunranked = Convert.ToDouble(1);
-            double awayscoreunranked = Convert.ToDouble(1);
-            double awaywmunranked = Convert.ToDouble(1);
-            double awaytmunranked = Convert.ToDouble(1);
+            double awaykdunranked = 1;
+            double awayscoreunranked = 1;
+            double awaywmunranked = 1;
+            double awaytmunranked = 1;
 
             if (!double.TryParse(WLTB.Text, out double WL)
                 || !double.TryParse(KDTB.Text, out double KD)
@@ -123,7 +123,7 @@ namespace Free_Rank_Calculator_2
                 MessageBox.Show("W/L, K/D, Score, Weekly Matches and Total Matches must be numbers.");
                 return;
             }
-            double penaltyrank = Convert.ToDouble(1);
+            double penaltyrank = 1;
 
             double wlcheck = (((WL * 1.664 * 33 * 0.46 * penaltyrank) - 100) * 0.46 / 3.2);
             double wltemp = (WL * 1.664 * 33 * 0.46);
@@ -175,7 +175,7 @@ namespace Free_Rank_Calculator_2
             if (tmtemp <= 55)
                 heatind5.Text = "0";
 
-            double heat = (wlcheck + kdcheck + scorecheck + wmcheck + tmcheck) / 5 + Convert.ToDouble(20);
+            double heat = (wlcheck + kdcheck + scorecheck + wmcheck + tmcheck) / 5 + 20;
             HeatTB.Text = heat.ToString();
 
         }
